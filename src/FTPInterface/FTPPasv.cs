@@ -1,0 +1,6 @@
+namespace TALSATO.FTPInterface
+{
+    public class FTPPasv
+    {
+    }
+}

@@ -1,0 +1,36 @@
+namespace TALSATO
+{
+    using Owin;
+    using System;
+    using System.Diagnostics;
+    using System.Web.Http;
+
+    public class WebServer
+    {
+
+        public void Start()
+        {
+            // Runs IIS Express hidden and windowless, serving only the named site and app pool
+            // from that config file.
+            ProcessStartInfo processInfo = new ProcessStartInfo
+            {
+                WorkingDirectory = @"C:\Program Files (x86)\IIS Express",
+                FileName = "iisexpress.exe",
+                Arguments = "/systray:false /config:\"C:\\Users\\Administrator\\Documents\\GitHub\\TALSATO\\.vs\\TALSATO\\config\\applicationhost.config\" /site:\"WebAdminPanel\" /apppool:\"Clr4IntegratedAppPool\"",
+                CreateNoWindow = true,
+                WindowStyle = ProcessWindowStyle.Hidden
+            };
+
+            Process executeProcess = new Process();
+            executeProcess.StartInfo = processInfo;
+            // Returns as soon as the process launches, without waiting for the site to be ready.
+            executeProcess.Start();
+            Console.WriteLine(">> WebServer Started");
+        }
+
+        public void Stop()
+        {
+
+        }
+    }
+}

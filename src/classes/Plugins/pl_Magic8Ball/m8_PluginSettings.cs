@@ -1,0 +1,6 @@
+namespace TALSATO.classes.Plugins.pl_Magic8Ball
+{
+    public class m8_PluginSettings
+    {
+    }
+}
