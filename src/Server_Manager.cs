@@ -10,12 +10,31 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Owin.Hosting;
 using Newtonsoft.Json;
 using Owin;
-using WatsonTcp;
 
 namespace TALSATO
 {
     public partial class Server_Manager : Form
     {
+        private AppState _state;
+        private int ArrayID;
+        private BanPlayerFunction cmdPlayer = new BanPlayerFunction();
+
+        public Server_Manager(AppState state, int arrayID)
+        {
+            InitializeComponent();
+            _state = state;
+            ArrayID = arrayID;
+        }
+
+        /// <summary>
+        /// Fills the instance's player list from its game server and shows it in dataGridView2.
+        /// </summary>
+        private void Server_Manager_Load(object sender, EventArgs e)
+        {
+            _state.Instances[ArrayID].PlayerList = GameServer.GetPlayers(_state.Instances[ArrayID]);
+            dataGridView2.DataSource = _state.Instances[ArrayID].PlayerList;
+        }
+
         /// <summary>
         /// Items 79 to 85 and toolStripTextBox7 make up the 5-day group. Each handler differs from
         /// its neighbours only in the reason text. Any change to how a ban is sent has to be

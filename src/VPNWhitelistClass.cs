@@ -1,13 +1,10 @@
 using static System.Net.WebRequestMethods;
 using System.ComponentModel;
 using System.Windows.Forms;
-using WatsonTcp;
 using System.Net;
 using System.Net.Sockets;
 using System.Collections.Concurrent;
-using Equin.ApplicationFramework;
 using static TALSATO.RCClasses.Compression;
-using static TALSATO.ServerContextMenu;
 using System.Management;
 using TALSATO.Properties;
 using System.Web.Http;

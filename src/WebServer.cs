@@ -7,6 +7,7 @@ namespace TALSATO
 
     public class WebServer
     {
+        private Process executeProcess;
 
         public void Start()
         {
@@ -14,14 +15,14 @@ namespace TALSATO
             // from that config file.
             ProcessStartInfo processInfo = new ProcessStartInfo
             {
-                WorkingDirectory = @"C:\Program Files (x86)\IIS Express",
-                FileName = "iisexpress.exe",
+                WorkingDirectory = ProgramConfig.IISExpressPath,
+                FileName = System.IO.Path.Combine(ProgramConfig.IISExpressPath, "iisexpress.exe"),
                 Arguments = "/systray:false /config:\"C:\\Users\\Administrator\\Documents\\GitHub\\TALSATO\\.vs\\TALSATO\\config\\applicationhost.config\" /site:\"WebAdminPanel\" /apppool:\"Clr4IntegratedAppPool\"",
                 CreateNoWindow = true,
                 WindowStyle = ProcessWindowStyle.Hidden
             };
 
-            Process executeProcess = new Process();
+            executeProcess = new Process();
             executeProcess.StartInfo = processInfo;
             // Returns as soon as the process launches, without waiting for the site to be ready.
             executeProcess.Start();
@@ -30,7 +31,10 @@ namespace TALSATO
 
         public void Stop()
         {
-
+            if (!executeProcess.HasExited)
+                executeProcess.Kill();
+            executeProcess.WaitForExit();
+            Console.WriteLine(">> WebServer Stopped");
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using System.Security.Claims;
 using FubarDev.FtpServer.AccountManagement;
@@ -14,7 +15,7 @@ namespace TALSATO.FTPInterface
                 return Task.FromResult(new MemberValidationResult(MemberValidationStatus.InvalidLogin));
             }
 
-            if (GlobalAppState.AppState.FTPServer.FTPUsers[username].Password != password)
+            if (GlobalAppState.AppState.FTPServer.FTPUsers[username].Password != password || GlobalAppState.AppState.FTPServer.FTPUsers[username].Expires < DateTime.Now)
             {
                 return Task.FromResult(new MemberValidationResult(MemberValidationStatus.InvalidLogin));
             }

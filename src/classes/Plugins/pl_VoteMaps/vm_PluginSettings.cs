@@ -1,0 +1,6 @@
+namespace TALSATO.classes.Plugins.pl_VoteMaps
+{
+    public class vm_PluginSettings
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TALSATO.classes
+{
+    public class Queue
+    {
+    }
+}
