@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Threading.Tasks;
 using TALSATO;
 using Xunit;
 
@@ -12,16 +13,16 @@ namespace Tests
     public class WebTests
     {
         [Fact]
-        public void WebAPIServerAnswersWithWebApiJson_AndStopFreesThePort()
+        public async Task WebAPIServerAnswersWithWebApiJson_AndStopFreesThePort()
         {
             var server = new WebAPIServer();
             server.Start();
             using (var http = new HttpClient())
             {
-                HttpResponseMessage response = http.GetAsync("http://127.0.0.1:7001/api/v1/any/thing").Result;
+                HttpResponseMessage response = await http.GetAsync("http://127.0.0.1:7001/api/v1/any/thing");
                 Assert.Equal(HttpStatusCode.NotFound, response.StatusCode);
                 Assert.Equal("application/json", response.Content.Headers.ContentType.MediaType);
-                Assert.Contains("No HTTP resource was found", response.Content.ReadAsStringAsync().Result);
+                Assert.Contains("No HTTP resource was found", await response.Content.ReadAsStringAsync());
             }
             server.Stop();
             Assert.Throws<SocketException>(() => new TcpClient("127.0.0.1", 7001));
