@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Data.SQLite;
 using System.IO;
 using System.Threading;
@@ -66,7 +66,7 @@ namespace TALSATO
             {
                 ftpServer = services.BuildServiceProvider().GetRequiredService<IFtpServer>(),
                 FTPToken = CancellationToken.None,
-                FTPUsers = new Dictionary<string, FTPUser>()
+                FTPUsers = new ConcurrentDictionary<string, FTPUser>()
             };
             state.FTPServer.ftpServer.StartAsync(state.FTPServer.FTPToken).Wait();
             Console.WriteLine(">> FTP Server Started!");

@@ -10,5 +10,7 @@ namespace TALSATO
         public static int FTPPort { get; set; } = 2121;
         // IISEXPRESS_PATH points the web admin panel's host at another folder.
         public static string IISExpressPath { get; set; } = Environment.GetEnvironmentVariable("IISEXPRESS_PATH") ?? @"C:\Program Files (x86)\IIS Express";
+        // IISEXPRESS_CONFIG points it at the applicationhost.config that holds the WebAdminPanel site.
+        public static string IISExpressConfig { get; set; } = Environment.GetEnvironmentVariable("IISEXPRESS_CONFIG") ?? @"C:\Users\Administrator\Documents\GitHub\TALSATO\.vs\TALSATO\config\applicationhost.config";
     }
 }

@@ -17,7 +17,7 @@ namespace TALSATO
             {
                 WorkingDirectory = ProgramConfig.IISExpressPath,
                 FileName = System.IO.Path.Combine(ProgramConfig.IISExpressPath, "iisexpress.exe"),
-                Arguments = "/systray:false /config:\"C:\\Users\\Administrator\\Documents\\GitHub\\TALSATO\\.vs\\TALSATO\\config\\applicationhost.config\" /site:\"WebAdminPanel\" /apppool:\"Clr4IntegratedAppPool\"",
+                Arguments = "/systray:false /config:\"" + ProgramConfig.IISExpressConfig + "\" /site:\"WebAdminPanel\" /apppool:\"Clr4IntegratedAppPool\"",
                 CreateNoWindow = true,
                 WindowStyle = ProcessWindowStyle.Hidden
             };

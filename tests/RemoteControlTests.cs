@@ -65,6 +65,30 @@ namespace Tests
         }
 
         [Fact]
+        public void SendDataFramesTheSliceAtItsOffset_AndAClosedClientIsNotConnected()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                var client = new TcpClient("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+                using (TcpClient server = listener.AcceptTcpClient())
+                {
+                    SocketClient.SendData(client, new byte[] { 9, 1, 2, 3, 9 }, 1, 3);
+                    byte[] data = SocketClient.GetData(server);
+                    Assert.Equal(8, BitConverter.ToInt32(data, 0));
+                    Assert.Equal(new byte[] { 1, 2, 3, (byte)'|' }, data.Skip(4).Take(4).ToArray());
+                }
+                client.Close();
+                Assert.False(SocketClient.IsConnected(client));
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
         public void UnknownSessionsAndInstancesAreRefused_AndExpiredFtpUsersCannotLogIn()
         {
             TestSetup.NewDatabase();

@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using System.Collections.Concurrent;
 
 namespace TALSATO.FTPInterface
 {
@@ -9,7 +9,7 @@ namespace TALSATO.FTPInterface
         public FubarDev.FtpServer.IFtpServer ftpServer { get; set; }
         public System.Threading.CancellationToken FTPToken { get; set; }
 
-        public Dictionary<string, FTPUser> FTPUsers { get; set; }
+        public ConcurrentDictionary<string, FTPUser> FTPUsers { get; set; }
     }
 
     public class FTPUser

@@ -62,7 +62,7 @@ namespace TALSATO.RCClasses
                 Random rand = new Random();
                 username = Crypt.CreateMD5(_state.rcClients[sessionID]._username + DateTime.Now.ToString() + rand.Next(0, 10000000).ToString());
                 password = CreateRandomToken();
-                _state.FTPServer.FTPUsers.Add(username, new FTPInterface.FTPUser { HomeDir = _state.Instances[instanceKey].GamePath, Password = password, Expires = DateTime.Now.AddHours(1) });
+                _state.FTPServer.FTPUsers.TryAdd(username, new FTPInterface.FTPUser { HomeDir = _state.Instances[instanceKey].GamePath, Password = password, Expires = DateTime.Now.AddHours(1) });
             }
             else
             {

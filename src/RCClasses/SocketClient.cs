@@ -36,13 +36,13 @@ namespace TALSATO.RCClasses
         public static void SendData(TcpClient client, byte[] buffer, int offset, int size)
         {
             System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-            byte[] packetLen = BitConverter.GetBytes((buffer.Length + 5));
+            byte[] packetLen = BitConverter.GetBytes((size + 5));
 
             // write packet length to be used to determine a full packet has been sent/received
             memoryStream.Write(packetLen, 0, packetLen.Length);
 
             // write the buffer being sent
-            memoryStream.Write(buffer, 0, buffer.Length);
+            memoryStream.Write(buffer, offset, size);
 
             // write a pipe at the end for a hack to find the end of a packet without having to parse it (very useful).
             byte[] pipe = Encoding.Default.GetBytes("|");
@@ -53,7 +53,7 @@ namespace TALSATO.RCClasses
             {
                 try
                 {
-                    bytesSent += client.Client.Send(memoryStream.ToArray(), (offset + bytesSent), (memoryStream.ToArray().Length - bytesSent), SocketFlags.None);
+                    bytesSent += client.Client.Send(memoryStream.ToArray(), bytesSent, (memoryStream.ToArray().Length - bytesSent), SocketFlags.None);
                 }
                 catch (SocketException se)
                 {
@@ -68,7 +68,7 @@ namespace TALSATO.RCClasses
                         throw se;  // any serious error occurs
                     }
                 }
-            } while (bytesSent < size);
+            } while (bytesSent < memoryStream.Length);
         }
 
         /// <summary>
@@ -90,7 +90,10 @@ namespace TALSATO.RCClasses
                     }
                 }
             }
-            catch { }
+            catch
+            {
+                connected = false;
+            }
 
             return connected;
         }
