@@ -14,11 +14,9 @@ namespace TALSATO.RCClasses
         /// Produces raw Deflate data with no zlib or gzip header, so only Decompress can read it
         /// back.
         /// </summary>
-        public static byte[] Compress(byte[] uncompressedString)
+        public static byte[] Compress(byte[] uncompressedBytes)
         {
-            byte[] compressedString;
-
-            using (var uncompressedStream = new MemoryStream(uncompressedString))
+            using (var uncompressedStream = new MemoryStream(uncompressedBytes))
             {
                 using (var compressedStream = new MemoryStream())
                 {
@@ -28,28 +26,24 @@ namespace TALSATO.RCClasses
                     {
                         uncompressedStream.CopyTo(compressorStream);
                     }
-                    compressedString = compressedStream.ToArray();
-                    return compressedString;
+                    return compressedStream.ToArray();
                 }
                 
             }
 
         }
 
-        public static byte[] Decompress(byte[] compressedString)
+        public static byte[] Decompress(byte[] compressedBytes)
         {
 
-            byte[] decompressedBytes;
-
             // Expects raw Deflate as made by Compress; invalid data makes CopyTo throw.
-            var compressedStream = new MemoryStream(compressedString);
+            var compressedStream = new MemoryStream(compressedBytes);
             using (var decompressorStream = new DeflateStream(compressedStream, CompressionMode.Decompress))
             {
                 using (var decompressedStream = new MemoryStream())
                 {
                     decompressorStream.CopyTo(decompressedStream);
-                    decompressedBytes = decompressedStream.ToArray();
-                    return decompressedBytes;
+                    return decompressedStream.ToArray();
                 }
             }
         }
