@@ -103,7 +103,7 @@ namespace TALSATO
         {
             // Character 13 is the carriage return that Enter produces. Every other key is left to
             // the text box as normal typing.
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // The text is sent exactly as typed. In this box nothing stops an empty or
                 // whitespace-only reason from going out.
@@ -194,7 +194,7 @@ namespace TALSATO
         /// </summary>
         private void toolStripTextBox8_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 var text = toolStripTextBox8.Text;
                 var PlayerNo = Convert.ToInt32(dataGridView2.SelectedCells[0].Value);
@@ -281,7 +281,7 @@ namespace TALSATO
         /// </summary>
         private void toolStripTextBox9_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 var text = toolStripTextBox9.Text;
                 var PlayerNo = Convert.ToInt32(dataGridView2.SelectedCells[0].Value);
@@ -370,7 +370,7 @@ namespace TALSATO
         /// </summary>
         private void toolStripTextBox10_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 var text = toolStripTextBox10.Text;
                 var PlayerNo = Convert.ToInt32(dataGridView2.SelectedCells[0].Value);
@@ -462,7 +462,7 @@ namespace TALSATO
         /// </summary>
         private void toolStripTextBox11_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // Only string.Empty is compared, so a reason made of spaces still goes through. An
                 // empty box sends nothing.
