@@ -29,7 +29,6 @@ namespace TALSATO.RCClasses
         public RCListenerClass.StatusCodes CreateFTP(string sessionID,int instanceID, ref string username, ref string password)
         {
             bool userExists = false;
-            int loop = 0;
             int instanceKey = -1;
 
             foreach (KeyValuePair<int, Instance> instance in _state.Instances)
@@ -54,7 +53,6 @@ namespace TALSATO.RCClasses
                     userExists = true;
                     break;
                 }
-                loop++;
             }
 
             if (!userExists)
@@ -72,10 +70,10 @@ namespace TALSATO.RCClasses
 
             SQLiteConnection sqlconn = new SQLiteConnection(ProgramConfig.DBConfig);
             sqlconn.Open();
-            SQLiteCommand getId = new SQLiteCommand("SELECT COUNT(`id`) FROM `rclogs`;", sqlconn);
+            SQLiteCommand getCount = new SQLiteCommand("SELECT COUNT(`id`) FROM `rclogs`;", sqlconn);
 
-            int count = Convert.ToInt32(getId.ExecuteScalar());
-            getId.Dispose();
+            int count = Convert.ToInt32(getCount.ExecuteScalar());
+            getCount.Dispose();
 
             int logId;
 
@@ -85,9 +83,9 @@ namespace TALSATO.RCClasses
             }
             else
             {
-                SQLiteCommand getId2 = new SQLiteCommand("SELECT `id` FROM `rclogs` ORDER BY `id` DESC;", sqlconn);
-                logId = Convert.ToInt32(getId2.ExecuteScalar()) + 1;
-                getId2.Dispose();
+                SQLiteCommand getLastId = new SQLiteCommand("SELECT `id` FROM `rclogs` ORDER BY `id` DESC;", sqlconn);
+                logId = Convert.ToInt32(getLastId.ExecuteScalar()) + 1;
+                getLastId.Dispose();
             }
 
             SQLiteCommand sqlcomm = new SQLiteCommand("INSERT INTO `rclogs` (`id`, `sessionid`, `username`, `action`, `address`, `date`) VALUES (@id, @sessionid, @username, @action, @address, @date);", sqlconn);
@@ -95,7 +93,7 @@ namespace TALSATO.RCClasses
             sqlcomm.Parameters.AddWithValue("@sessionid", sessionID);
             sqlcomm.Parameters.AddWithValue("@username", _state.rcClients[sessionID]._username);
             sqlcomm.Parameters.AddWithValue("@action", "Created FTP User");
-            sqlcomm.Parameters.AddWithValue("@address", _state.rcClients[sessionID].RemoteAddress.ToString());
+            sqlcomm.Parameters.AddWithValue("@address", _state.rcClients[sessionID].RemoteAddress);
             sqlcomm.Parameters.AddWithValue("@date", DateTime.Now);
             sqlcomm.ExecuteNonQuery();
             sqlcomm.Dispose();
