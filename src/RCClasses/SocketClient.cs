@@ -36,7 +36,7 @@ namespace TALSATO.RCClasses
         public static void SendData(TcpClient client, byte[] buffer, int offset, int size)
         {
             System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-            byte[] packetLen = BitConverter.GetBytes((size + 5));
+            byte[] packetLen = BitConverter.GetBytes(size + 5);
 
             // write packet length to be used to determine a full packet has been sent/received
             memoryStream.Write(packetLen, 0, packetLen.Length);
