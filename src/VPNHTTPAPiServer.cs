@@ -11,8 +11,6 @@ using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 
 namespace TALSATO
 {
-    using Owin;
-
     class StartUpWebAPI
     {
         public void Configuration(IAppBuilder app)
